@@ -56,7 +56,7 @@ namespace Com.Dalnotix.Sdk {
         public const string Tag = (string) "FenvaNor";
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getAudioDeviceController' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Devices.IAudioDeviceController AudioDeviceController {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Devices.IAudioDeviceController AudioDeviceController {
             [Register ("getAudioDeviceController", "()Lcom/dalnotix/sdk/domain/devices/IAudioDeviceController;", "")]
             get {
                 // The static getters below all follow one pattern. TransferLocalRef hands the
@@ -67,7 +67,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getCallScreenController' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Gui.ICallScreenController CallScreenController {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Gui.ICallScreenController CallScreenController {
             [Register ("getCallScreenController", "()Lcom/dalnotix/sdk/domain/gui/ICallScreenController;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Gui.ICallScreenController>(_members.StaticMethods.InvokeObjectMethod ("getCallScreenController.()Lcom/dalnotix/sdk/domain/gui/ICallScreenController;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -75,7 +75,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getCallWindowController' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Gui.ICallWindowController CallWindowController {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Gui.ICallWindowController CallWindowController {
             [Register ("getCallWindowController", "()Lcom/dalnotix/sdk/domain/gui/ICallWindowController;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Gui.ICallWindowController>(_members.StaticMethods.InvokeObjectMethod ("getCallWindowController.()Lcom/dalnotix/sdk/domain/gui/ICallWindowController;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -83,7 +83,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getChatManager' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Chat.IChatManager ChatManager {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Chat.IChatManager ChatManager {
             [Register ("getChatManager", "()Lcom/dalnotix/sdk/domain/chat/IChatManager;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Chat.IChatManager>(_members.StaticMethods.InvokeObjectMethod ("getChatManager.()Lcom/dalnotix/sdk/domain/chat/IChatManager;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -91,7 +91,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getConferenceManager' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Call.IConferenceManager ConferenceManager {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Call.IConferenceManager ConferenceManager {
             [Register ("getConferenceManager", "()Lcom/dalnotix/sdk/domain/call/IConferenceManager;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Call.IConferenceManager>(_members.StaticMethods.InvokeObjectMethod ("getConferenceManager.()Lcom/dalnotix/sdk/domain/call/IConferenceManager;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -99,7 +99,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getContactsManager' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Contacts.IContactsManager ContactsManager {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Contacts.IContactsManager ContactsManager {
             [Register ("getContactsManager", "()Lcom/dalnotix/sdk/domain/contacts/IContactsManager;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Contacts.IContactsManager>(_members.StaticMethods.InvokeObjectMethod ("getContactsManager.()Lcom/dalnotix/sdk/domain/contacts/IContactsManager;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -107,7 +107,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getExtraButtonController' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Gui.IExtraButtonController ExtraButtonController {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Gui.IExtraButtonController ExtraButtonController {
             [Register ("getExtraButtonController", "()Lcom/dalnotix/sdk/domain/gui/IExtraButtonController;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Gui.IExtraButtonController>(_members.StaticMethods.InvokeObjectMethod ("getExtraButtonController.()Lcom/dalnotix/sdk/domain/gui/IExtraButtonController;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -192,7 +192,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getInstance' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.FenvaNor Instance {
+        public static unsafe global::Com.Dalnotix.Sdk.FenvaNor Instance {
             [Register ("getInstance", "()Lcom/dalnotix/sdk/FenvaNor;", "")]
             get {
                 // Each read makes a fresh JNI call and wraps the Java instance it returns. If the
@@ -203,7 +203,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='isStarted' and count(parameter)=0]"
-        public static bool IsStarted {
+        public static unsafe bool IsStarted {
             [Register ("isStarted", "()Z", "")]
             get {
                 // A static call with no arguments. The Java boolean comes back directly, so there
@@ -213,7 +213,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getParticipantLayoutController' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Gui.IParticipantLayoutController ParticipantLayoutController {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Gui.IParticipantLayoutController ParticipantLayoutController {
             [Register ("getParticipantLayoutController", "()Lcom/dalnotix/sdk/domain/gui/IParticipantLayoutController;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Gui.IParticipantLayoutController>(_members.StaticMethods.InvokeObjectMethod ("getParticipantLayoutController.()Lcom/dalnotix/sdk/domain/gui/IParticipantLayoutController;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -221,7 +221,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getServerManager' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Network.IServerManager ServerManager {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Network.IServerManager ServerManager {
             [Register ("getServerManager", "()Lcom/dalnotix/sdk/domain/network/IServerManager;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Network.IServerManager>(_members.StaticMethods.InvokeObjectMethod ("getServerManager.()Lcom/dalnotix/sdk/domain/network/IServerManager;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -229,7 +229,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getVideoDeviceController' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Devices.IVideoDeviceController VideoDeviceController {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Devices.IVideoDeviceController VideoDeviceController {
             [Register ("getVideoDeviceController", "()Lcom/dalnotix/sdk/domain/devices/IVideoDeviceController;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Devices.IVideoDeviceController>(_members.StaticMethods.InvokeObjectMethod ("getVideoDeviceController.()Lcom/dalnotix/sdk/domain/devices/IVideoDeviceController;", null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -237,7 +237,7 @@ namespace Com.Dalnotix.Sdk {
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='FenvaNor']/method[@name='getVisicallManager' and count(parameter)=0]"
-        public static global::Com.Dalnotix.Sdk.Domain.Call.IVisicallManager VisicallManager {
+        public static unsafe global::Com.Dalnotix.Sdk.Domain.Call.IVisicallManager VisicallManager {
             [Register ("getVisicallManager", "()Lcom/dalnotix/sdk/domain/call/IVisicallManager;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Com.Dalnotix.Sdk.Domain.Call.IVisicallManager>(_members.StaticMethods.InvokeObjectMethod ("getVisicallManager.()Lcom/dalnotix/sdk/domain/call/IVisicallManager;", null).Handle, JniHandleOwnership.TransferLocalRef);

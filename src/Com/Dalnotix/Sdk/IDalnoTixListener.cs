@@ -4,8 +4,7 @@ using Java.Interop;
 
 namespace Com.Dalnotix.Sdk {
 	// Metadata.xml XPath type reference: path="/api/package[@name='com.dalnotix.sdk']/interface[@name='DalnoTixListener']"
-	[global::Android.Runtime.Register ("com/dalnotix/sdk/DalnoTixListener", "", "Com.Dalnotix.Sdk.IDalnoTixListenerInvoker")]
-	internal interface IDalnoTixListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	public partial interface IDalnoTixListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 	}
 
 	/// <summary>
@@ -85,7 +84,7 @@ namespace Com.Dalnotix.Sdk {
 	[global::Android.Runtime.RegisterAttribute ("mono/com/dalnotix/sdk/DalnoTixListenerImplementor")]
 	internal sealed class IDalnoTixListenerImplementor : global::Java.Lang.Object, global::Com.Dalnotix.Sdk.IDalnoTixListener {
 
-		public IDalnoTixListenerImplementor ()
+		public unsafe IDalnoTixListenerImplementor ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when the runtime is wrapping an existing Java instance, so a second

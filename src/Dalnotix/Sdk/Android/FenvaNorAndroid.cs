@@ -2,7 +2,7 @@ using System;
 using Android.App;
 using Android.Content;
 using Com.Dalnotix.Sdk;
-using Com.Dalnotix.Sdk.IDalnoTixListener;
+using static Com.Dalnotix.Sdk.IDalnoTixListener;
 using Com.Dalnotix.Sdk.Presentation.Views;
 using Dalnotix.Sdk.NET;
 
