@@ -11,7 +11,7 @@ using Xunit;
 namespace FenvaNor.Tests
 {
     /// <summary>Events as lines of text, in the order they arrived; a test waits for the line it expects.</summary>
-    sealed class Events
+    public sealed class Events
     {
         readonly List<string> lines = new List<string> ();
 
@@ -64,7 +64,7 @@ namespace FenvaNor.Tests
     }
 
     /// <summary>A remote party: a plain client of the server stand-in, logged in.</summary>
-    sealed class Remote
+    public sealed class Remote
     {
         public readonly ServerClient Client;
         public readonly Events Events = new Events ();

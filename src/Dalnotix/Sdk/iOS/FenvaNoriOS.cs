@@ -17,7 +17,7 @@ namespace Dalnotix.Sdk.iOS
         private static UIApplication application;
         private static TCSDKExtraButton[] extraButtons;
 
-        public static readonly TCSDK TCSDK = tCSDK;
+        public static TCSDK TCSDK => tCSDK;
 
         /// <summary>
         /// This forwards to the current native instance, so it works only while a client exists
@@ -106,10 +106,7 @@ namespace Dalnotix.Sdk.iOS
         {
             if (!tCSDK.IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
-            // The native join returns nothing, so this always reports true whether or not the join
-            // worked.
-            tCSDK.JoinConf(conferenceId);
-            return true;
+            return tCSDK.JoinConf(conferenceId);
         }
 
         public bool LoginAs(string user, string password, bool encryptPassword, bool enableAutoLogin)
@@ -187,9 +184,7 @@ namespace Dalnotix.Sdk.iOS
             });
             tCSDK.OnConferenceStart(() =>
             {
-                // This is the only handler that raises its event directly, on whatever thread the
-                // native client uses, instead of sending it through InvokeOnMainThread.
-                OnConferenceStartEvent?.Invoke();
+                controller.InvokeOnMainThread(() => OnConferenceStartEvent?.Invoke());
             });
             tCSDK.OnConferenceEnd(() =>
             {
