@@ -42,6 +42,12 @@ namespace FenvaNor.Tests
                 return lines.Contains (line);
         }
 
+        public string Last ()
+        {
+            lock (lines)
+                return lines.LastOrDefault ();
+        }
+
         /// <summary>Records every event the adapter raises.</summary>
         public static Events Of (IFenvaNor sdk)
         {

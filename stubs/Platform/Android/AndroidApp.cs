@@ -1,6 +1,7 @@
 // Stand-in for the Android framework types the binding and the adapter use: Activity, Application,
-// Context, View with its click listener, LinearLayout, AttributeSet, WindowManager.LayoutParams and
-// HwParcel. There is no separate UI thread: RunOnUiThread runs the action at once.
+// Context, View with its click listener and PerformClick, LinearLayout, AttributeSet,
+// WindowManager.LayoutParams and HwParcel. There is no separate UI thread: RunOnUiThread runs the
+// action at once.
 using System;
 using Android.Runtime;
 
@@ -79,6 +80,9 @@ namespace Android.Views
         {
         }
 
+        /// <summary>A tap on the view, as on a device.</summary>
+        public bool PerformClick () => (bool) Stubs.JavaVM.Call (Stubs.JavaVM.Deref (Handle), "performClick", "()Z");
+
         [Register ("android/view/View$OnClickListener", "", "")]
         public interface IOnClickListener : IJavaObject
         {
@@ -88,6 +92,10 @@ namespace Android.Views
     [Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]
     public class WindowManagerLayoutParams : Java.Lang.Object
     {
+        public WindowManagerLayoutParams ()
+        {
+        }
+
         protected WindowManagerLayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
         {
         }

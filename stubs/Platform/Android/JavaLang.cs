@@ -95,5 +95,8 @@ namespace Java.Util
         protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
         {
         }
+
+        /// <summary>Milliseconds since 1970-01-01T00:00:00Z.</summary>
+        public long Time => (long) JavaVM.Call (JavaVM.Deref (Handle), "getTime", "()J");
     }
 }

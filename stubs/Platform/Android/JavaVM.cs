@@ -354,7 +354,7 @@ namespace Stubs
         {
             var types = ParseSignature (signature, out var returnType);
             var args = FromJni (types, jniArgs);
-            var flags = All & ~(target == null ? BindingFlags.Instance : BindingFlags.Static);
+            var flags = target == null ? All & ~BindingFlags.Instance | BindingFlags.FlattenHierarchy : All & ~BindingFlags.Static;
             var method = type.GetMethods (flags).FirstOrDefault (m => m.Name == name && Fits (m.GetParameters (), args))
                 ?? throw new MissingMethodException ($"{ClassNameOf (target ?? (object) "")} stand-in has no method {name}{signature}.");
             try {

@@ -18,8 +18,8 @@ namespace Stubs.AndroidSdk
         string callAfterLogin;
         JavaClass fallbackActivity;
         object application;
-        internal bool MicrophoneMuted, CameraMuted;
         internal readonly List<object> ExtraButtons = new List<object> ();
+        internal readonly CallScreenController CallScreen = new CallScreenController ();
         internal FSM.State State = FSM.State.none;
 
         public static FenvaNor getInstance () => instance;
@@ -29,9 +29,19 @@ namespace Stubs.AndroidSdk
 
         internal ServerClient Client => client ?? throw new InvalidOperationException ("FenvaNor is not started.");
 
+        /// <summary>The connection, or null when stopped.</summary>
+        internal ServerClient Connection => client;
+
         internal string NameOf (string id) => client?.NameOf (id);
 
         public static bool isStarted () => Current != null;
+
+        /// <summary>Drops an instance suffix from a peer id: "bob@video.test/3" gives "bob@video.test".</summary>
+        public static string removeInstanceSuffix (string peerId)
+        {
+            int slash = peerId?.IndexOf ('/') ?? -1;
+            return slash < 0 ? peerId : peerId.Substring (0, slash);
+        }
 
         public void registerApp (object application) => this.application = application;
 
@@ -95,22 +105,23 @@ namespace Stubs.AndroidSdk
             var listeners = ListenersManager.getInstance ();
             switch (e.Kind) {
             case ServerEventKind.ServerStatus:
-                listeners.onServerStatus (e.Ok, e.Text, e.Port);
                 SetState (FSM.State.login);
+                listeners.onServerStatus (e.Ok, e.Text, e.Port);
                 break;
             case ServerEventKind.Login:
+                if (e.Ok)
+                    SetState (FSM.State.normal);
                 listeners.onLogin (e.Ok, e.UserId);
                 if (!e.Ok)
                     break;
-                SetState (FSM.State.normal);
                 var call = callAfterLogin;
                 callAfterLogin = null;
                 if (call != null)
                     client?.Call (call);
                 break;
             case ServerEventKind.Logout:
-                listeners.onLogout ();
                 SetState (FSM.State.login);
+                listeners.onLogout ();
                 break;
             case ServerEventKind.UserStatus:
                 listeners.updateUserStatus (e.UserId, PresenceStatus.Of (e.Status));
@@ -132,12 +143,22 @@ namespace Stubs.AndroidSdk
                 listeners.rejectByTimeout (e.UserId);
                 break;
             case ServerEventKind.ConferenceStart:
+                audioDeviceController.ConferenceStarted ();
+                videoDeviceController.ConferenceStarted ();
+                CallScreen.Shown = true;
                 SetState (FSM.State.conference);
                 listeners.startConference ();
                 break;
             case ServerEventKind.ConferenceEnd:
+                CallScreen.Shown = false;
                 SetState (FSM.State.normal);
                 listeners.endConference ();
+                break;
+            case ServerEventKind.PasswordRequired:
+                listeners.onConferencePasswordRequired (e.Text);
+                break;
+            case ServerEventKind.WrongPassword:
+                listeners.onConferenceWrongPassword (e.Text);
                 break;
             case ServerEventKind.Chat:
                 listeners.onChatMessageReceived (e.UserId, e.UserName, e.Text, e.To);
@@ -156,6 +177,8 @@ namespace Stubs.AndroidSdk
         static readonly AudioDeviceController audioDeviceController = new AudioDeviceController ();
         static readonly VideoDeviceController videoDeviceController = new VideoDeviceController ();
         static readonly ExtraButtonController extraButtonController = new ExtraButtonController ();
+        static readonly ParticipantLayoutController participantLayoutController = new ParticipantLayoutController ();
+        static readonly CallWindowController callWindowController = new CallWindowController ();
 
         public static ServerManager getServerManager () => serverManager;
 
@@ -172,6 +195,12 @@ namespace Stubs.AndroidSdk
         public static VideoDeviceController getVideoDeviceController () => videoDeviceController;
 
         public static ExtraButtonController getExtraButtonController () => extraButtonController;
+
+        public static ParticipantLayoutController getParticipantLayoutController () => participantLayoutController;
+
+        public static CallWindowController getCallWindowController () => callWindowController;
+
+        public static CallScreenController getCallScreenController () => instance.CallScreen;
     }
 
     [JavaClass ("com/dalnotix/sdk/domain/network/IServerManager")]
@@ -202,6 +231,23 @@ namespace Stubs.AndroidSdk
         public bool joinConf (string conferenceId) => Client.Join (conferenceId);
 
         public bool hangup (bool forAll) => Client.Hangup (forAll);
+
+        public bool hangup () => Client.Hangup (false);
+
+        bool needCheckPermission = true;
+
+        public bool isNeedCheckPermission () => needCheckPermission;
+
+        public void setNeedCheckPermission (bool value) => needCheckPermission = value;
+
+        public void sendPincode (string confId, string pin) => Client.Join (confId, pin);
+
+        /// <summary>Brings the call screen back while in a conference.</summary>
+        public void returnToCall (object currentContext)
+        {
+            if (Client.InConference)
+                FenvaNor.getInstance ().CallScreen.Show ();
+        }
 
         public bool acceptCall (bool accept) => Client.Answer (accept);
 
@@ -243,43 +289,6 @@ namespace Stubs.AndroidSdk
             var target = link.Substring (scheme.Length).TrimStart ('/');
             if (target.Length > 0)
                 FenvaNor.getInstance ().Client.Call (target);
-        }
-    }
-
-    [JavaClass ("com/dalnotix/sdk/domain/devices/IAudioDeviceController")]
-    internal sealed class AudioDeviceController
-    {
-        public void muteMicrophone (bool mute) => FenvaNor.getInstance ().MicrophoneMuted = mute;
-
-        public bool isMicrophoneMuted () => FenvaNor.getInstance ().MicrophoneMuted;
-    }
-
-    [JavaClass ("com/dalnotix/sdk/domain/devices/IVideoDeviceController")]
-    internal sealed class VideoDeviceController
-    {
-        public void muteCamera (bool mute) => FenvaNor.getInstance ().CameraMuted = mute;
-
-        public bool isCameraMuted () => FenvaNor.getInstance ().CameraMuted;
-    }
-
-    [JavaClass ("com/dalnotix/sdk/domain/gui/IExtraButtonController")]
-    internal sealed class ExtraButtonController
-    {
-        public void setNewExtraButtons (System.Collections.IList buttons)
-        {
-            var list = FenvaNor.getInstance ().ExtraButtons;
-            lock (list) {
-                list.Clear ();
-                if (buttons != null)
-                    list.AddRange (buttons.Cast<object> ());
-            }
-        }
-
-        public List<object> getCustomButtons ()
-        {
-            var list = FenvaNor.getInstance ().ExtraButtons;
-            lock (list)
-                return list.ToList ();
         }
     }
 }

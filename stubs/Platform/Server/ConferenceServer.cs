@@ -34,6 +34,8 @@ namespace Stubs.Server
         Chat,
         RecordRequest,
         RecordAnswer,
+        PasswordRequired,
+        WrongPassword,
     }
 
     /// <summary>
@@ -42,6 +44,9 @@ namespace Stubs.Server
     /// </summary>
     public sealed record ServerEvent (ServerEventKind Kind, string UserId = null, string UserName = null, bool Ok = false,
         string Text = null, string To = null, int Port = 0, UserStatus Status = UserStatus.Unknown);
+
+    /// <summary>A conference as its participants see it.</summary>
+    public sealed record ConferenceInfo (string Name, string Owner, DateTimeOffset Started, IReadOnlyList<string> Members);
 
     public sealed class ConferenceServer
     {
@@ -60,7 +65,8 @@ namespace Stubs.Server
 
         sealed class Conference
         {
-            public string Name;
+            public string Name, Pin, Owner;
+            public DateTimeOffset Started;
             public readonly List<User> Members = new List<User> ();
         }
 
@@ -68,7 +74,7 @@ namespace Stubs.Server
         readonly Dictionary<string, User> users = new Dictionary<string, User> ();
         readonly Dictionary<string, Conference> conferences = new Dictionary<string, Conference> ();
         readonly BlockingCollection<Action> outbox = new BlockingCollection<Action> ();
-        int conferenceCount;
+        int conferenceCount, sessionCount;
 
         ConferenceServer (string host, int port)
         {
@@ -156,6 +162,7 @@ namespace Stubs.Server
                 u.Client = client;
                 client.Id = id;
                 client.Name = user;
+                client.SessionId = Host + "-" + (++sessionCount);
                 Send (client, new ServerEvent (ServerEventKind.Login, id, user, Ok: true));
                 AnnounceStatus (u);
                 SendOthers (u, new ServerEvent (ServerEventKind.ContactList));
@@ -178,7 +185,7 @@ namespace Stubs.Server
         void SignOut (User user)
         {
             Leave (user, false);
-            user.Client.Id = user.Client.Name = null;
+            user.Client.Id = user.Client.Name = user.Client.SessionId = null;
             user.Client = null;
             AnnounceStatus (user);
         }
@@ -205,6 +212,14 @@ namespace Stubs.Server
         {
             lock (gate)
                 return UserOf (client)?.Conference != null;
+        }
+
+        internal ConferenceInfo ConferenceOf (ServerClient client)
+        {
+            lock (gate) {
+                var c = UserOf (client)?.Conference;
+                return c == null ? null : new ConferenceInfo (c.Name, c.Owner, c.Started, c.Members.Select (u => u.Id).ToList ());
+            }
         }
 
         internal bool Call (ServerClient client, string target)
@@ -253,19 +268,29 @@ namespace Stubs.Server
             }
         }
 
-        internal bool Join (ServerClient client, string conference)
+        /// <summary>
+        /// Joins a conference, creating it (with the PIN, if given) when there is none of that name.
+        /// A conference created with a PIN asks a joiner without it for the PIN, and refuses a wrong one.
+        /// </summary>
+        internal bool Join (ServerClient client, string conference, string pin)
         {
             lock (gate) {
                 var user = UserOf (client);
-                return user != null && !string.IsNullOrEmpty (conference) && JoinLocked (user, conference);
+                if (user == null || string.IsNullOrEmpty (conference))
+                    return false;
+                if (conferences.TryGetValue (conference, out var c) && c.Pin != null && c.Pin != pin) {
+                    Send (client, new ServerEvent (pin == null ? ServerEventKind.PasswordRequired : ServerEventKind.WrongPassword, Text: conference));
+                    return false;
+                }
+                return JoinLocked (user, conference, pin);
             }
         }
 
-        bool JoinLocked (User user, string name)
+        bool JoinLocked (User user, string name, string pin = null)
         {
             Leave (user, false);
             if (!conferences.TryGetValue (name, out var conference))
-                conferences [name] = conference = new Conference { Name = name };
+                conferences [name] = conference = new Conference { Name = name, Pin = pin, Owner = user.Id, Started = DateTimeOffset.UtcNow };
             conference.Members.Add (user);
             user.Conference = conference;
             Send (user.Client, new ServerEvent (ServerEventKind.ConferenceStart, Text: name));

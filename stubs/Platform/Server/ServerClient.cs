@@ -26,6 +26,9 @@ namespace Stubs.Server
 
         public string Name { get; internal set; }
 
+        /// <summary>The server's id for this login.</summary>
+        public string SessionId { get; internal set; }
+
         public bool IsLoggedIn => Id != null;
 
         internal void Deliver (ServerEvent e)
@@ -62,11 +65,15 @@ namespace Stubs.Server
 
         public bool Answer (bool accept) => connected && Server.Answer (this, accept);
 
-        public bool Join (string conference) => connected && Server.Join (this, conference);
+        /// <summary>Joins, or creates with the PIN if given; false when the conference asks for a PIN.</summary>
+        public bool Join (string conference, string pin = null) => connected && Server.Join (this, conference, pin);
 
         public bool Hangup (bool forAll) => connected && Server.Hangup (this, forAll);
 
         public bool InConference => connected && Server.InConference (this);
+
+        /// <summary>The conference this client is in, or null.</summary>
+        public ConferenceInfo Conference => connected ? Server.ConferenceOf (this) : null;
 
         /// <summary>True when someone got the message.</summary>
         public bool Chat (string to, string text) => connected && Server.Chat (this, to, text);
