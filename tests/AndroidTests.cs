@@ -42,6 +42,16 @@ namespace FenvaNor.Tests
         }
 
         [Fact]
+        public void StartingTwiceKeepsOneListener ()
+        {
+            Start ();
+            Start ();
+            Login ();
+            Assert.Equal (3, events.Count ($"status True {host} 4307"));
+            Assert.Equal (1, events.Count ($"login True alice@{host}"));
+        }
+
+        [Fact]
         public void AppContextIsTheApplication ()
         {
             Start ();

@@ -36,10 +36,12 @@ namespace FenvaNor.Tests
             }
         }
 
-        public bool Has (string line)
+        public bool Has (string line) => Count (line) > 0;
+
+        public int Count (string line)
         {
             lock (lines)
-                return lines.Contains (line);
+                return lines.Count (l => l == line);
         }
 
         public string Last ()

@@ -211,11 +211,8 @@ namespace Dalnotix.Sdk.Binding.iOS
         /// <summary>A link "dalnotix:TARGET" or "dalnotix://TARGET" calls TARGET.</summary>
         public void ParseProtocolLink (string cmd)
         {
-            const string scheme = "dalnotix:";
-            if (cmd == null || !cmd.StartsWith (scheme, StringComparison.OrdinalIgnoreCase))
-                return;
-            var target = cmd.Substring (scheme.Length).TrimStart ('/');
-            if (target.Length > 0)
+            var target = ProtocolLink.Target (cmd);
+            if (target != null)
                 Client.Call (target);
         }
 

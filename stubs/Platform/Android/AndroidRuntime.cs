@@ -74,6 +74,7 @@ namespace Android.Runtime
     public static unsafe class JNIEnv
     {
         static readonly Dictionary<IntPtr, (string Name, string Signature)> methods = new Dictionary<IntPtr, (string, string)> ();
+        static readonly Dictionary<(string, string), IntPtr> methodIds = new Dictionary<(string, string), IntPtr> ();
 
         public static IntPtr NewString (string text) => JavaVM.HandleOf (text);
 
@@ -98,12 +99,16 @@ namespace Android.Runtime
 
         public static string GetClassNameFromInstance (IntPtr handle) => JavaVM.ClassNameOf (JavaVM.Deref (handle)).Replace ('/', '.');
 
+        /// <summary>A method id stands for the method's name and signature; the class resolves it at the call.</summary>
         public static IntPtr GetMethodID (IntPtr klass, string name, string signature)
         {
-            var id = JavaVM.HandleOf (name + "." + signature + "@method");
-            lock (methods)
-                methods [id] = (name, signature);
-            return id;
+            lock (methods) {
+                if (!methodIds.TryGetValue ((name, signature), out var id)) {
+                    methodIds [(name, signature)] = id = new IntPtr (methods.Count + 1);
+                    methods [id] = (name, signature);
+                }
+                return id;
+            }
         }
 
         public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => CallVoidMethod (jobject, jmethod, null);

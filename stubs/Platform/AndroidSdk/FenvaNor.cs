@@ -283,11 +283,8 @@ namespace Stubs.AndroidSdk
         /// <summary>A link "dalnotix:TARGET" or "dalnotix://TARGET" calls TARGET.</summary>
         public void parseProtocolLink (string link)
         {
-            const string scheme = "dalnotix:";
-            if (link == null || !link.StartsWith (scheme, StringComparison.OrdinalIgnoreCase))
-                return;
-            var target = link.Substring (scheme.Length).TrimStart ('/');
-            if (target.Length > 0)
+            var target = ProtocolLink.Target (link);
+            if (target != null)
                 FenvaNor.getInstance ().Client.Call (target);
         }
     }
