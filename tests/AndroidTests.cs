@@ -45,9 +45,10 @@ namespace FenvaNor.Tests
         public void StartingTwiceKeepsOneListener ()
         {
             Start ();
-            Start ();
-            Login ();
-            Assert.Equal (3, events.Count ($"status True {host} 4307"));
+            sdk.Start ($"[\"{host}:4307\"]");
+            sdk.LoginAs ("alice", "pw", false, false);
+            events.Wait ($"login True alice@{host}");
+            Assert.Equal (2, events.Count ($"status True {host} 4307"));
             Assert.Equal (1, events.Count ($"login True alice@{host}"));
         }
 

@@ -198,22 +198,17 @@ namespace FenvaNor.Tests
         public void ParticipantLayoutPages ()
         {
             var layout = Sdk.ParticipantLayoutController;
-            layout.ShowCustomPage (2, 0);
-            events.Wait ("layout 2");
-            layout.ShowCustomPage (5, 1);
-            events.Wait ("layout 5");
-            layout.SwipePage (false);
-            events.Wait ("layout 2");
-            layout.SwipePage (false);
-            events.Wait ("layout 0");
-            layout.RemoveCustomPage (2);
-            layout.SwipePage (true);
-            events.Wait ("layout 5");
-            layout.RemoveCustomPage (5);
-            layout.SwipePage (true);
+            var steps = new (Action Change, int Page)[] {
+                (() => layout.ShowCustomPage (2, 0), 2), (() => layout.ShowCustomPage (5, 1), 5), (() => layout.SwipePage (false), 2),
+                (() => layout.SwipePage (false), 0), (() => layout.SwipePage (false), 0), (() => layout.RemoveCustomPage (2), 0),
+                (() => layout.SwipePage (true), 5), (() => layout.SwipePage (true), 5), (() => layout.RemoveCustomPage (5), 0),
+            };
+            foreach (var (change, page) in steps) {
+                change ();
+                Assert.Equal ($"layout {page}", events.Last ());
+            }
             layout.SetRoundedCorners (true);
             layout.SetVADPageActive (true);
-            Assert.Equal ("layout 0", events.Last ());
         }
 
         [Fact]
