@@ -29,15 +29,12 @@ namespace Android.Runtime
         public string Connector { get; }
 
         public bool DoNotGenerateAcw { get; set; }
-
-        public int ApiSince { get; set; }
     }
 
     public enum JniHandleOwnership
     {
         DoNotTransfer = 0,
         TransferLocalRef = 1,
-        TransferGlobalRef = 2,
     }
 
     public interface IJavaObject : IDisposable
@@ -53,9 +50,7 @@ namespace Android.Runtime
 
         public JValue (bool value) => this.value = new JniArgumentValue (value);
         public JValue (int value) => this.value = new JniArgumentValue (value);
-        public JValue (long value) => this.value = new JniArgumentValue (value);
         public JValue (float value) => this.value = new JniArgumentValue (value);
-        public JValue (double value) => this.value = new JniArgumentValue (value);
         public JValue (IntPtr value) => this.value = new JniArgumentValue (value);
     }
 
