@@ -42,8 +42,6 @@ namespace Foundation
         public NSString (string value) => this.value = value;
 
         public static explicit operator string (NSString s) => s?.value;
-
-        public override string ToString () => value;
     }
 
     public sealed class NSBundle : NSObject
