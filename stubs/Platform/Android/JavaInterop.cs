@@ -23,11 +23,13 @@ namespace Java.Interop
     {
         [System.Runtime.InteropServices.FieldOffset (0)] bool z;
         [System.Runtime.InteropServices.FieldOffset (0)] int i;
+        [System.Runtime.InteropServices.FieldOffset (0)] long j;
         [System.Runtime.InteropServices.FieldOffset (0)] float f;
         [System.Runtime.InteropServices.FieldOffset (0)] IntPtr l;
 
         public JniArgumentValue (bool value) : this () => z = value;
         public JniArgumentValue (int value) : this () => i = value;
+        public JniArgumentValue (long value) : this () => j = value;
         public JniArgumentValue (float value) : this () => f = value;
         public JniArgumentValue (IntPtr value) : this () => l = value;
     }
