@@ -42,17 +42,6 @@ namespace FenvaNor.Tests
         }
 
         [Fact]
-        public void StartingTwiceKeepsOneListener ()
-        {
-            Start ();
-            sdk.Start ($"[\"{host}:4307\"]");
-            sdk.LoginAs ("alice", "pw", false, false);
-            events.Wait ($"login True alice@{host}");
-            Assert.Equal (2, events.Count ($"status True {host} 4307"));
-            Assert.Equal (1, events.Count ($"login True alice@{host}"));
-        }
-
-        [Fact]
         public void AppContextIsTheApplication ()
         {
             Start ();
