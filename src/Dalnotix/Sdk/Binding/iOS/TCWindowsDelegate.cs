@@ -11,6 +11,6 @@ namespace Dalnotix.Sdk.Binding.iOS {
 	interface TCWindowsDelegate {
 		// @optional -(TCSDKWindowRect * _Nonnull)tcWindowsGetPlaces:(TCSDKWindowRect * _Nonnull)aWindows bounds:(CGSize)aSize;
 		[Export("tcWindowsGetPlaces:bounds:")]
-		TCSDKWindowRect[] Bounds(TCSDKWindowRect[] aWindows, CGSize aSize);
+		TCSDKWindowRect Bounds(TCSDKWindowRect aWindows, CGSize aSize);
 	}
 }
