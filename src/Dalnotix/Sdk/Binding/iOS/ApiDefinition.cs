@@ -123,67 +123,67 @@ namespace Dalnotix.Sdk.Binding.iOS {
 		UIColor CustomTintColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable primaryColor;
-		[Export ("primaryColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("primaryColor", ArgumentSemantic.Assign)]
 		UIColor PrimaryColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable primaryTextColor;
-		[Export ("primaryTextColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("primaryTextColor", ArgumentSemantic.Assign)]
 		UIColor PrimaryTextColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable secondaryTextColor;
-		[Export ("secondaryTextColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("secondaryTextColor", ArgumentSemantic.Assign)]
 		UIColor SecondaryTextColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable tertiaryTextColor;
-		[Export ("tertiaryTextColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("tertiaryTextColor", ArgumentSemantic.Assign)]
 		UIColor TertiaryTextColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable primaryBackgroundColor;
-		[Export ("primaryBackgroundColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("primaryBackgroundColor", ArgumentSemantic.Assign)]
 		UIColor PrimaryBackgroundColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable secondaryBackgroundColor;
-		[Export ("secondaryBackgroundColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("secondaryBackgroundColor", ArgumentSemantic.Assign)]
 		UIColor SecondaryBackgroundColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable separatorColor;
-		[Export ("separatorColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("separatorColor", ArgumentSemantic.Assign)]
 		UIColor SeparatorColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable primaryGrayColor;
-		[Export ("primaryGrayColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("primaryGrayColor", ArgumentSemantic.Assign)]
 		UIColor PrimaryGrayColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable accentRedColor;
-		[Export ("accentRedColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("accentRedColor", ArgumentSemantic.Assign)]
 		UIColor AccentRedColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable accentGreenColor;
-		[Export ("accentGreenColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("accentGreenColor", ArgumentSemantic.Assign)]
 		UIColor AccentGreenColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable accentOrangeColor;
-		[Export ("accentOrangeColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("accentOrangeColor", ArgumentSemantic.Assign)]
 		UIColor AccentOrangeColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable accentVioletColor;
-		[Export ("accentVioletColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("accentVioletColor", ArgumentSemantic.Assign)]
 		UIColor AccentVioletColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable whiteColor;
-		[Export ("whiteColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("whiteColor", ArgumentSemantic.Assign)]
 		UIColor WhiteColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable blackColor;
-		[Export ("blackColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("blackColor", ArgumentSemantic.Assign)]
 		UIColor BlackColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable white54Color;
-		[Export ("white54Color", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("white54Color", ArgumentSemantic.Assign)]
 		UIColor White54Color { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable black54Color;
-		[Export ("black54Color", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("black54Color", ArgumentSemantic.Assign)]
 		UIColor Black54Color { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Null_unspecified tertiarySystemFillColor;
@@ -191,23 +191,23 @@ namespace Dalnotix.Sdk.Binding.iOS {
 		UIColor TertiarySystemFillColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable pressPrimaryBgColor;
-		[Export ("pressPrimaryBgColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("pressPrimaryBgColor", ArgumentSemantic.Assign)]
 		UIColor PressPrimaryBgColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable pressSecondaryBgColor;
-		[Export ("pressSecondaryBgColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("pressSecondaryBgColor", ArgumentSemantic.Assign)]
 		UIColor PressSecondaryBgColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable chatFavoritesAvatarColor;
-		[Export ("chatFavoritesAvatarColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("chatFavoritesAvatarColor", ArgumentSemantic.Assign)]
 		UIColor ChatFavoritesAvatarColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable chatCloudUserColor;
-		[Export ("chatCloudUserColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("chatCloudUserColor", ArgumentSemantic.Assign)]
 		UIColor ChatCloudUserColor { get; set; }
 
 		// @property (nonatomic, strong) UIColor * _Nullable conferenceDarkOnlyColor;
-		[Export ("conferenceDarkOnlyColor", ArgumentSemantic.Assign)]
+		[NullAllowed, Export ("conferenceDarkOnlyColor", ArgumentSemantic.Assign)]
 		UIColor ConferenceDarkOnlyColor { get; set; }
 	}
 }
