@@ -23,7 +23,8 @@ namespace FenvaNor.Tests
             return new FenvaNoriOS ();
         }
 
-        protected override string NotStartedMessage => null;
+        protected override string NotStartedMessage
+            => "FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.";
 
         [Fact]
         public void AddCustomButtonsRejectsNothing ()

@@ -31,108 +31,107 @@ namespace Dalnotix.Sdk.iOS
 
         public bool AcceptCall(bool accept)
         {
-            // Every command checks that the native client has started. The check reads tCSDK
-            // directly, so before the first Start, or after Stop, it fails on the null field
-            // itself rather than reaching the custom message.
-            if (!tCSDK.IsStarted())
+            // Every command checks that the native client has started, before the first Start
+            // and after Stop too.
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.AcceptCall(accept);
         }
 
         public void AcceptRecord(bool accept, string userID)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             tCSDK.AcceptRecord(accept, userID);
         }
 
         public bool CallTo(string user)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.CallTo(user);
         }
 
         public string GetMyId()
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.MyId();
         }
 
         public string GetMyName()
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.MyName();
         }
 
         public TUserPresStatus GetUserStatus(string user)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return GetStatus(tCSDK.GetUserStatus(user));
         }
 
         public bool HangUp(bool forAll)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.Hangup(forAll);
         }
 
         public bool IsConnectedToServer()
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.IsConnectedToServer();
         }
 
         public bool IsInConference()
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.IsInConference();
         }
 
         public bool IsLoggedIn()
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.IsLoggedIn();
         }
 
         public bool JoinConf(string conferenceId)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.JoinConf(conferenceId);
         }
 
         public bool LoginAs(string user, string password, bool encryptPassword, bool enableAutoLogin)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.LoginAs(user, password, encryptPassword, enableAutoLogin);
         }
 
         public bool Logout()
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.Logout();
         }
 
         public void ParseProtocolLink(string cmd)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             tCSDK.ParseProtocolLink(cmd);
         }
 
         public void ScheduleLoginAs(string login, string password, bool encryptPassword, string callToUser, bool autoClose, bool loginTemp, bool loginForce, string domain, string serversList, bool isPublic)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             tCSDK.ScheduleLoginAs(login,
                 password,
@@ -353,35 +352,35 @@ namespace Dalnotix.Sdk.iOS
 
         public void MuteMicrophone(bool mute)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             tCSDK.MuteMicrophone(mute);
         }
 
         public void MuteCamera(bool mute)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             tCSDK.MuteCamera(mute);
         }
 
         public bool IsMicrophoneMuted()
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.IsMicrophoneMuted();
         }
 
         public bool IsCameraMuted()
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.IsCameraMuted();
         }
 
         public bool SendChatMessage(string userID, string message)
         {
-            if (!tCSDK.IsStarted())
+            if (!IsStarted())
                 throw new NullReferenceException("FenvaNoriOS: MAUI sdk not started yet. Please run Start() or Start(server List) before executing any sdk command.");
             return tCSDK.SendChatMessage(userID, message);
         }
