@@ -1,6 +1,7 @@
 using System;
 using Dalnotix.Sdk.Binding.iOS;
 using Dalnotix.Sdk.iOS;
+using Foundation;
 using UIKit;
 using Xunit;
 
@@ -61,6 +62,15 @@ namespace FenvaNor.Tests
             Start ();
             Assert.False (sdk.JoinConf ("room"));
             Assert.False (sdk.IsInConference ());
+        }
+
+        [Fact]
+        public void ConferenceStartArrivesOnTheMainThread ()
+        {
+            sdk.OnConferenceStartEvent += () => events.Add ($"conference start on main {NSThread.IsMain}");
+            Login ();
+            Assert.True (sdk.JoinConf ("room"));
+            events.Wait ("conference start on main True");
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 // Stand-in for the parts of Foundation, UIKit, ObjCRuntime, CoreGraphics and CoreFoundation that
 // FenvaNoriOS and the TCSDK stand-in use. There is no separate main thread: InvokeOnMainThread runs
-// the action at once.
+// the action at once, and NSThread.IsMain tells whether the caller runs inside it.
 using System;
 
 namespace ObjCRuntime
@@ -32,7 +32,26 @@ namespace Foundation
 {
     public class NSObject
     {
-        public void InvokeOnMainThread (Action action) => action ();
+        [ThreadStatic]
+        static bool onMainThread;
+
+        internal static bool OnMainThread => onMainThread;
+
+        public void InvokeOnMainThread (Action action)
+        {
+            var was = onMainThread;
+            onMainThread = true;
+            try {
+                action ();
+            } finally {
+                onMainThread = was;
+            }
+        }
+    }
+
+    public sealed class NSThread : NSObject
+    {
+        public static bool IsMain => OnMainThread;
     }
 
     public sealed class NSString : NSObject
