@@ -1,5 +1,5 @@
-// Stand-in for the class bgen would generate from src/Dalnotix/Sdk/Binding/iOS/TGExtraButton.cs: a
-// button the SDK shows in its call screen.
+// Stand-in for the class bgen would generate from src/Dalnotix/Sdk/Binding/iOS/TCSDKExtraButton.cs:
+// a button the SDK shows in its call screen.
 using System;
 using Foundation;
 using UIKit;
