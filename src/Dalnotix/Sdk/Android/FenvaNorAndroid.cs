@@ -61,7 +61,7 @@ namespace Dalnotix.Sdk.Android
         /// </summary>
         public static Context GetDalnoTixAppContext()
         {
-            context = (Context)activity.ApplicationContext;
+            context = activity.ApplicationContext;
             return context;
         }
 
@@ -352,9 +352,9 @@ namespace Dalnotix.Sdk.Android
         /// thread, so subscribers can touch UI directly. Invocation is null-conditional, so events
         /// with no subscribers are dropped.
         /// </summary>
-        public void OnAccept(string p0, string p1)
+        public void OnAccept(string userID, string userName)
         {
-            activity.RunOnUiThread(() => OnAcceptEvent?.Invoke(p0, p1));
+            activity.RunOnUiThread(() => OnAcceptEvent?.Invoke(userID, userName));
         }
 
         public void OnChatMessageReceived(string fromUserID, string fromUserName, string message, string toUserID)
@@ -372,20 +372,20 @@ namespace Dalnotix.Sdk.Android
             activity.RunOnUiThread(() => OnConferenceStartEvent?.Invoke());
         }
 
-        public void OnInvite(string p0, string p1)
+        public void OnInvite(string userID, string userName)
         {
-            activity.RunOnUiThread(() => OnInviteEvent?.Invoke(p0, p1));
+            activity.RunOnUiThread(() => OnInviteEvent?.Invoke(userID, userName));
 
         }
 
-        public void OnRecordRequest(string p0, string p1)
+        public void OnRecordRequest(string userID, string userName)
         {
-            activity.RunOnUiThread(() => OnRecordRequestEvent?.Invoke(p0, p1));
+            activity.RunOnUiThread(() => OnRecordRequestEvent?.Invoke(userID, userName));
         }
 
-        public void OnLogin(bool p0, string p1)
+        public void OnLogin(bool loggedIn, string userID)
         {
-            activity.RunOnUiThread(() => OnLoginEvent?.Invoke(p0, p1));
+            activity.RunOnUiThread(() => OnLoginEvent?.Invoke(loggedIn, userID));
         }
 
         public void OnLogout()
@@ -393,36 +393,36 @@ namespace Dalnotix.Sdk.Android
             activity.RunOnUiThread(() => OnLogoutEvent?.Invoke());
         }
 
-        public void OnReject(string p0, string p1)
+        public void OnReject(string userID, string userName)
         {
-            activity.RunOnUiThread(() => OnRejectEvent?.Invoke(p0, p1));
+            activity.RunOnUiThread(() => OnRejectEvent?.Invoke(userID, userName));
         }
 
-        public void OnRejectTimeout(string p0, string p1)
+        public void OnRejectTimeout(string userID, string userName)
         {
-            activity.RunOnUiThread(() => OnRejectTimeOutEvent?.Invoke(p0, p1));
+            activity.RunOnUiThread(() => OnRejectTimeOutEvent?.Invoke(userID, userName));
         }
 
         /// <summary>
         /// The state argument is dropped; subscribers learn only that the state changed, not what
         /// it became.
         /// </summary>
-        public void OnStateChanged(Com.VC.Jnilib.FSM.State p0)
+        public void OnStateChanged(Com.VC.Jnilib.FSM.State state)
         {
             activity.RunOnUiThread(() => OnStateChangedEvent?.Invoke());
         }
 
-        public void OnServerStatus(bool p0, string p1, int p2)
+        public void OnServerStatus(bool connected, string serverName, int serverPort)
         {
-            activity.RunOnUiThread(() => OnServerStatusEvent?.Invoke(p0, p1, p2));
+            activity.RunOnUiThread(() => OnServerStatusEvent?.Invoke(connected, serverName, serverPort));
         }
 
         /// <summary>
         /// Converts the presence through GetStatus on the UI thread before raising the event.
         /// </summary>
-        public void OnUserStatusUpdate(string p0, Com.VC.Data.Enums.PresenceStatus p1)
+        public void OnUserStatusUpdate(string userID, Com.VC.Data.Enums.PresenceStatus status)
         {
-            activity.RunOnUiThread(() => OnUserStatusUpdateEvent?.Invoke(p0, GetStatus(p1)));
+            activity.RunOnUiThread(() => OnUserStatusUpdateEvent?.Invoke(userID, GetStatus(status)));
         }
 
         /// <summary>
@@ -443,11 +443,11 @@ namespace Dalnotix.Sdk.Android
         /// <summary>
         /// Password prompts are received but not forwarded; no event exists for them.
         /// </summary>
-        public void OnConferencePasswordRequired(string p0)
+        public void OnConferencePasswordRequired(string conferenceId)
         {
         }
 
-        public void OnConferenceWrongPassword(string p0)
+        public void OnConferenceWrongPassword(string conferenceId)
         {
         }
         #endregion
