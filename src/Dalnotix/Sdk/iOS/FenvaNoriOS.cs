@@ -149,9 +149,9 @@ namespace Dalnotix.Sdk.iOS
         /// This must be called before Start so that Start can find the key window's root view
         /// controller.
         /// </summary>
-        public static void Init(UIApplication uIApplication)
+        public static void Init(UIApplication uiApplication)
         {
-            application = uIApplication;
+            application = uiApplication;
         }
 
         /// <summary>
